@@ -57,6 +57,8 @@ namespace WpfApplication1
             // With Width 350: padding is 150 and spaceWidth is (150−20)/3 ≈ 43.3. That puts a 43.3
             // square whose far corner lands on (150, 150), the corner of rect1.
             Rect rect2 = new Rect(padding - spaceWidth, padding - spaceWidth, spaceWidth, spaceWidth);
+            drawCenter();
+            drawTop();
         }
         private void drawCenter()
         {
@@ -120,8 +122,8 @@ namespace WpfApplication1
             {
                 Color = Color.FromRgb(0xFF, 0, 0)
             };
-            centerPath.Fill = bursh;
-            centerPath.Data = myPathGeometry;
+            topPath.Fill = bursh;
+            topPath.Data = myPathGeometry;
 
         }
     }
