@@ -87,11 +87,10 @@ namespace WpfApplication1
 
             var myPathGeometry = new PathGeometry();
             myPathGeometry.Figures = myPathFigureCollection;
-            Brush bursh = new SolidColorBrush
+            centerPath.Fill = new SolidColorBrush
             {
                 Color = Color.FromRgb(0xFF, 0, 0)
             };
-            centerPath.Fill = bursh;
             centerPath.Data = myPathGeometry;
 
         }
@@ -118,11 +117,10 @@ namespace WpfApplication1
 
             var myPathGeometry = new PathGeometry();
             myPathGeometry.Figures = myPathFigureCollection;
-            Brush bursh = new SolidColorBrush
+            topPath.Fill = new SolidColorBrush
             {
                 Color = Color.FromRgb(0xFF, 0, 0)
             };
-            topPath.Fill = bursh;
             topPath.Data = myPathGeometry;
 
         }
