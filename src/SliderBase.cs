@@ -62,7 +62,7 @@ namespace WpfApplication1
 			DependencyProperty.Register("Oriention", typeof(OrientionType), typeof(LHSlider), new PropertyMetadata(OrientionType.Horizontal));
 		#endregion
 
-		#region properites
+		#region properties
 		public int Radius
 		{
 			get { return (int)GetValue(RadiusProperty); }
